@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class TextFileHolder : ScriptableObject {
+    public string bin;
+    public UnityEngine.Object obj;
+}
