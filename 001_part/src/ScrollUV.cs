@@ -3,6 +3,10 @@ using UnityEngine;
 [System.Serializable]
 public partial class ScrollUV : MonoBehaviour
 {
+	public float MainTex_ScrollSpeed_X, MainTex_ScrollSpeed_Y;
+	public float Tex2_ScrollSpeed_X, Tex2_ScrollSpeed_Y;
+	public float Mask_ScrollSpeed_X, Mask_ScrollSpeed_Y;
+
 	public ScrollUV()
 	{
 		MainTex_ScrollSpeed_Y = 0.5f;
