@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text;
 using UnityEngine;
 using Xunit;
@@ -28,11 +29,17 @@ public class TextTests {
     [Fact]
     public void XmlFormatterWritesAndReadsEverySupportedType() {
         object[] values = { 42, 1.5f, 2.25, true, "text", new Vector2(1f, -2f), new Vector3(1f, 2.5f, -3f), new Vector4(1f, 2f, 3f, 4.5f) };
-        foreach (object value in values) {
-            Assert.True(XmlFormatter.IsSupportType(value.GetType()));
-            Assert.Equal(value, XmlFormatter.Read(XmlFormatter.Write(value), value.GetType()));
+        CultureInfo culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE"); // a comma as decimal separator
+        try {
+            foreach (object value in values) {
+                Assert.True(XmlFormatter.IsSupportType(value.GetType()));
+                Assert.Equal(value, XmlFormatter.Read(XmlFormatter.Write(value), value.GetType()));
+            }
+            Assert.Equal("1,2.5,-3", XmlFormatter.Write(new Vector3(1f, 2.5f, -3f)));
+        } finally {
+            CultureInfo.CurrentCulture = culture;
         }
-        Assert.Equal("1,2.5,-3", XmlFormatter.Write(new Vector3(1f, 2.5f, -3f)));
     }
 
     [Fact]

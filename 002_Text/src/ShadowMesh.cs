@@ -98,9 +98,9 @@ public class ShadowMesh : MonoBehaviour {
                 int indexCounter = 0;
                 if (rebuildIndices) {
                     mIndices = new int[indexCount];
-                    mVerts = new Vector3[indexCount];
-                    mUVs = new Vector2[indexCount];
-                    mNormals = new Vector3[indexCount];
+                    mVerts = new Vector3[vertexCount];
+                    mUVs = new Vector2[vertexCount];
+                    mNormals = new Vector3[vertexCount];
 
                     int index = 0;
                     for (int iLoop = 0; iLoop < vertexCount; iLoop += 4) {

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using UnityEngine;
 
 public class XmlFormatter {
@@ -101,40 +102,40 @@ public class XmlFormatter {
     public static Vector2 ReadVector2(string str) {
         string[] strs = str.Split(',');
         return new Vector2 {
-            x = float.Parse(strs[0]),
-            y = float.Parse(strs[1]),
+            x = float.Parse(strs[0], CultureInfo.InvariantCulture),
+            y = float.Parse(strs[1], CultureInfo.InvariantCulture),
         };
     }
 
     public static string Write(Vector2 val) {
-        return val.x + "," + val.y;
+        return val.x.ToString(CultureInfo.InvariantCulture) + "," + val.y.ToString(CultureInfo.InvariantCulture);
     }
 
     public static Vector3 ReadVector3(string str) {
         string[] strs = str.Split(',');
         return new Vector3 {
-            x = float.Parse(strs[0]),
-            y = float.Parse(strs[1]),
-            z = float.Parse(strs[2]),
+            x = float.Parse(strs[0], CultureInfo.InvariantCulture),
+            y = float.Parse(strs[1], CultureInfo.InvariantCulture),
+            z = float.Parse(strs[2], CultureInfo.InvariantCulture),
         };
     }
 
     public static string Write(Vector3 val) {
-        return val.x + "," + val.y + "," + val.z;
+        return val.x.ToString(CultureInfo.InvariantCulture) + "," + val.y.ToString(CultureInfo.InvariantCulture) + "," + val.z.ToString(CultureInfo.InvariantCulture);
     }
 
     public static Vector4 ReadVector4(string str) {
         string[] strs = str.Split(',');
         return new Vector4 {
-            x = float.Parse(strs[0]),
-            y = float.Parse(strs[1]),
-            z = float.Parse(strs[2]),
-            w = float.Parse(strs[3])
+            x = float.Parse(strs[0], CultureInfo.InvariantCulture),
+            y = float.Parse(strs[1], CultureInfo.InvariantCulture),
+            z = float.Parse(strs[2], CultureInfo.InvariantCulture),
+            w = float.Parse(strs[3], CultureInfo.InvariantCulture)
         };
     }
 
     public static string Write(Vector4 val) {
-        return val.x + "," + val.y + "," + val.z + "," + val.w;
+        return val.x.ToString(CultureInfo.InvariantCulture) + "," + val.y.ToString(CultureInfo.InvariantCulture) + "," + val.z.ToString(CultureInfo.InvariantCulture) + "," + val.w.ToString(CultureInfo.InvariantCulture);
     }
 
 
